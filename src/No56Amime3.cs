@@ -18,14 +18,14 @@ public class No56Amime3 : MonoBehaviour
 
     public void Amime1()
     {
-        // Nothing here sets either flag, so each call while both are false restarts the sequence
-        // and its timers.
+        // barabara44 is set inside, so this plays only once and No56Amime4 opens after it.
         if (!SingletonMonoBehaviour<FlagManager>.Instance.flags[(int)FLAG.barabara44]
             && !SingletonMonoBehaviour<FlagManager>.Instance.flags[(int)FLAG.barabara45]
             )
         {
             STAGE058();
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(24);
+            SingletonMonoBehaviour<FlagManager>.Instance.flags[(int)FLAG.barabara44] = true;
 
             // Seven doors hide 1.5s apart starting at 2s. do8 at 12.5s moves on after the last
             // one.
