@@ -170,6 +170,7 @@ public static class Scenes
         {
             Make("Waku" + n);
         }
+        Make("Green1");
         Make("Green2", false);
         foreach (int n in new[] { 4, 5, 6, 7, 8, 10, 11, 12 })
         {

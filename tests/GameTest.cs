@@ -16,9 +16,12 @@ public abstract class GameTest : IDisposable
 
     protected string Data { get { return data; } }
 
-    protected void Start(string scene = "title", SystemLanguage language = SystemLanguage.English)
+    // Starts the scene and returns what it printed.
+    protected string Start(string scene = "title", SystemLanguage language = SystemLanguage.English)
     {
+        output.GetStringBuilder().Clear();
         Program.Start(data, language, output, scene);
+        return output.ToString();
     }
 
     // Runs the commands and returns what they printed.
