@@ -135,6 +135,7 @@ public class TitleTests : GameTest
         Text timer = Find("timerText").GetComponent<Text>();
         Assert.Equal("593", timer.text);
         Assert.Equal(1f, timer.color.g);
+        Assert.Equal("593", Find("timerText2").GetComponent<Text>().text);
         Assert.Equal(-3000, X("Howto"));
         Assert.Equal(0, X("storywindow"));
     }
