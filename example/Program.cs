@@ -61,43 +61,42 @@ public static class Program
     public static void Run(string line)
     {
         string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+        string command = string.Join(" ", words);
         string scene = Scenes.Current;
-        double number = 0;
-        bool hasNumber = words.Length == 2 && double.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out number);
-        if (words.Length == 2 && words[0] == "wait" && hasNumber)
+        bool numbered = double.TryParse(words.LastOrDefault(), NumberStyles.Float, CultureInfo.InvariantCulture, out double number);
+        if (words.Length == 2 && words[0] == "wait" && numbered)
         {
             for (int i = 0; i < Math.Round(number * 60); i++)
             {
                 Engine.Frame();
             }
         }
-        else if (line.Trim() == "back")
+        else if (command == "back")
         {
             Engine.PressKey(KeyCode.Escape);
             Engine.Frame();
         }
-        else if (line.Trim() == "offline" || line.Trim() == "online")
+        else if (command == "offline" || command == "online")
         {
-            Application.internetReachability = line.Trim() == "offline" ? NetworkReachability.NotReachable : NetworkReachability.ReachableViaLocalAreaNetwork;
+            Application.internetReachability = command == "offline" ? NetworkReachability.NotReachable : NetworkReachability.ReachableViaLocalAreaNetwork;
             Engine.Frame();
         }
-        else if (line.Trim() == "pause")
+        else if (command == "pause" || command == "resume")
         {
-            Engine.Pause(true);
+            Engine.Pause(command == "pause");
+            if (command == "resume")
+            {
+                Engine.Frame();
+            }
         }
-        else if (line.Trim() == "resume")
+        else if (words.Length == 3 && words[0] == "set" && numbered && Scenes.Find(words[1])?.GetComponent<Slider>() is Slider slider)
         {
-            Engine.Pause(false);
+            slider.value = (float)number;
             Engine.Frame();
         }
-        else if (words.Length == 3 && words[0] == "set" && Scenes.Find(words[1])?.GetComponent<Slider>() is Slider slider)
+        else if (words.Length >= 1 && words.Length <= 2 && words[0].Split('.').Length == 2)
         {
-            slider.value = float.Parse(words[2], CultureInfo.InvariantCulture);
-            Engine.Frame();
-        }
-        else if (words.Length > 0 && words.Length <= 2 && words[0].Split('.').Length == 2)
-        {
-            if (!Tap(words[0].Split('.')[0], words[0].Split('.')[1], words.Skip(1).FirstOrDefault()))
+            if (!Tap(words[0].Split('.')[0], words[0].Split('.')[1], words.ElementAtOrDefault(1)))
             {
                 return;
             }
