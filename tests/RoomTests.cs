@@ -289,7 +289,7 @@ public class RoomTests : GameTest
         Assert.Equal("dial0", Find("No56box3Answer.Button1").GetComponent<Image>().sprite.name);
 
         Flags[108] = false;
-        Run("No56box3Answer.PushBotton1", "No56box3Answer.PushBotton1", "No56box3Answer.PushBotton1", "No56box3Answer.PushBotton1", "No56box3Answer.PushBotton1", "No56box3Answer.PushBotton1", "No56box3Answer.PushBotton1");
+        Run(Dial("No56box3Answer", 7));
         Assert.Contains("sound se05", Run("No56box3Answer.AnswerButton"));
     }
 
