@@ -3,7 +3,7 @@ using UnityEngine;
 
 /// <summary>
 /// Bottom-anchored banner. bannerView is static, so every instance shares one banner, and the last
-/// instance to start replaces it.
+/// instance to start destroys the one before and replaces it.
 /// </summary>
 public class AdmobFooter : MonoBehaviour
 {
@@ -31,6 +31,9 @@ public class AdmobFooter : MonoBehaviour
     private void RequestBanner2()
     {
         string adUnitId = Android_Banner;
+
+        // The banner of an earlier start goes before its place is taken.
+        bannerView?.Destroy();
 
         // バナー広告を設置
         bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Bottom);

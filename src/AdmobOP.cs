@@ -81,4 +81,9 @@ public class AdmobOP : MonoBehaviour
 
         is_close_interstitial = true;
     }
+
+    void OnDestroy()
+    {
+        interstitial.Destroy();
+    }
 }

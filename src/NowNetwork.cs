@@ -12,7 +12,7 @@ public class NowNetwork : MonoBehaviour
     void Start()
     {
         nextTime = Time.time;
-        den1 = this.GetComponent<GameObject>();
+        den1 = this.gameObject;
     }
 
     // Update is called once per frame
@@ -21,9 +21,7 @@ public class NowNetwork : MonoBehaviour
         if (Time.time > nextTime && SingletonMonoBehaviour<FlagManager>.Instance.flags[(int)FLAG.NetWork])
         {
             GameObject.Find("on1").GetComponent<Image>().enabled = !GameObject.Find("on1").GetComponent<Image>().enabled;
-            // Adds to the previous time, not to Time.time. After a long online spell it toggles
-            // every frame until it catches up.
-            nextTime += interval;
+            nextTime = Time.time + interval;
         }
 
     }

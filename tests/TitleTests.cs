@@ -53,7 +53,7 @@ public class TitleTests : GameTest
     [Fact]
     public void OfflineShowsTheNoticeAndBlinksUntilOnlineInEveryScene()
     {
-        Start();
+        Assert.DoesNotContain("exception", Start());
         Image light = Find("on1").GetComponent<Image>();
         Run("offline");
         Assert.True(Find("MovesTitle.NetworkWindow").activeSelf);
@@ -110,7 +110,11 @@ public class TitleTests : GameTest
         Assert.Contains("banner Bottom hidden", tapped);
         Assert.Contains("sound se06", tapped);
         Assert.DoesNotContain("scene room1", Run("wait 1.9"));
-        Assert.Contains("scene room1", Run("wait 3"));
+        string loaded = Run("wait 3");
+        Assert.Contains("scene room1", loaded);
+        // The title's banners go before room one's take their place.
+        Assert.Contains("banner Top destroyed", loaded);
+        Assert.Contains("banner Bottom destroyed", loaded);
         Assert.False(Flags[5] || Flags[118]);
         Assert.Equal(1, Room);
         Assert.Equal(0, X("Howto"));
