@@ -127,7 +127,7 @@ public class ImageDel : MonoBehaviour
     }
     public void Del11No56()
     {
-        if (FlagManager.Instance.flags[120])//前の画面
+        if (FlagManager.Instance.flags[(int)FLAG.barabara51])//前の画面
         {
             Kesi14.SetActive(false);
             Kesi16.SetActive(false);
@@ -135,7 +135,7 @@ public class ImageDel : MonoBehaviour
     }
     public void Del12No56()
     {
-        if (FlagManager.Instance.flags[119])//前の画面
+        if (FlagManager.Instance.flags[(int)FLAG.barabara50])//前の画面
         {
             Kesi15.SetActive(false);
         }

@@ -10,9 +10,9 @@ public class MoveEnd : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        // flags[149] decides whether the ending music plays; when set, the music is stopped
+        // BgmFlag decides whether the ending music plays; when set, the music is stopped
         // instead.
-        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[149] == true)
+        if (SingletonMonoBehaviour<FlagManager>.Instance.flags[(int)FLAG.BgmFlag] == true)
         {
             EndBGM.Stop();
         }
@@ -28,17 +28,17 @@ public class MoveEnd : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // Runs every frame, so the offline window and flags[0] follow connectivity live and clear
-        // again once the network returns.
+        // Runs every frame, so the offline window and the NetWork flag follow connectivity live and
+        // clear again once the network returns.
         if (Application.internetReachability == NetworkReachability.NotReachable)
         {
             NetworkWindow.SetActive(true);
-            SingletonMonoBehaviour<FlagManager>.Instance.flags[0] = true;
+            SingletonMonoBehaviour<FlagManager>.Instance.flags[(int)FLAG.NetWork] = true;
         }
         else
         {
             NetworkWindow.SetActive(false);
-            SingletonMonoBehaviour<FlagManager>.Instance.flags[0] = false;
+            SingletonMonoBehaviour<FlagManager>.Instance.flags[(int)FLAG.NetWork] = false;
         }
     }
 

@@ -432,7 +432,7 @@ public class Moves : MonoBehaviour
 
 	public void Idou21no56()
 	{
-		if (SingletonMonoBehaviour<FlagManager>.Instance.flags[119])
+		if (SingletonMonoBehaviour<FlagManager>.Instance.flags[(int)FLAG.barabara50])
 		{
 			STAGE074();
 		}
@@ -445,7 +445,7 @@ public class Moves : MonoBehaviour
 	
 	public void Idou22no56()
 	{
-		if (SingletonMonoBehaviour<FlagManager>.Instance.flags[120])
+		if (SingletonMonoBehaviour<FlagManager>.Instance.flags[(int)FLAG.barabara51])
 		{
 			STAGE083();
 		}
@@ -735,11 +735,11 @@ public class Moves : MonoBehaviour
 
 	public void Item5use2no14()
 	{
-		// Requires flags[107], which is only read here. When that fails, sound 23 plays and no
-		// flag changes.
+		// Requires remotoclear101, which TimerRemoto sets when its countdown ends. When that fails,
+		// sound 23 plays and no flag changes.
 		if (SingletonMonoBehaviour<FlagManager>.Instance.flags[15] &&
 			SingletonMonoBehaviour<FlagManager>.Instance.flags[83] &&
-			SingletonMonoBehaviour<FlagManager>.Instance.flags[107])
+			SingletonMonoBehaviour<FlagManager>.Instance.flags[(int)FLAG.remotoclear101])
 
 		{
 			// Sets flags[113], the same flag as Item3use1no56, and consumes item 5.

@@ -93,11 +93,11 @@ public class No56box2Answer : MonoBehaviour
     //確定ボタンを押した時の処理
     public void AnswerButton()
     {
-        // Code 5, 9, 3 opens only once flag 107 is set. The right digits without that flag count
-        // as a wrong answer.
-        if (buttonNumber[0] == 5 && buttonNumber[1] == 9 && buttonNumber[2] == 3 && SingletonMonoBehaviour<FlagManager>.Instance.flags[107])
+        // Code 5, 9, 3 opens only once remotoclear101 is set. The right digits without that flag
+        // count as a wrong answer.
+        if (buttonNumber[0] == 5 && buttonNumber[1] == 9 && buttonNumber[2] == 3 && SingletonMonoBehaviour<FlagManager>.Instance.flags[(int)FLAG.remotoclear101])
         {
-            // Flag 116 records the solve. Only the right code together with flag 107 sets it.
+            // Flag 116 records the solve. Only the right code together with remotoclear101 sets it.
             SingletonMonoBehaviour<FlagManager>.Instance.flags[116] = true; //フラグ２
             
             //SEを鳴らす
